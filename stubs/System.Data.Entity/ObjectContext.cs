@@ -77,7 +77,7 @@ namespace System.Data.Objects
             entity.Context = this;
             entity.State = EntityState.Added;
             _entities.Add(entity);
-            foreach (EntityObject related in entity.Relationships.Related().ToList())
+            foreach (EntityObject related in entity.Relationships.Related())
                 Track(related);
         }
 

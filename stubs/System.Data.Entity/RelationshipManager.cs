@@ -59,7 +59,6 @@ namespace System.Data.Objects.DataClasses
         {
             end.Owner = _owner;
             end.RelationshipName = relationshipName;
-            end.TargetRoleName = targetRoleName;
             _ends[relationshipName + "/" + targetRoleName] = end;
         }
     }
@@ -68,7 +67,6 @@ namespace System.Data.Objects.DataClasses
     {
         internal EntityObject Owner;
         internal string RelationshipName;
-        internal string TargetRoleName;
 
         internal abstract IEnumerable<EntityObject> Entities();
 

@@ -227,97 +227,97 @@ namespace AlbeRex {
         #endregion
         #region AddTo Methods
         /// <summary>
-        /// Deprecated Method for adding a new object to the Blog EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// Adds a new object to the Blog EntitySet.
         /// </summary>
         public void AddToBlog(Blog blog) {
             base.AddObject("Blog", blog);
         }
         /// <summary>
-        /// Deprecated Method for adding a new object to the JobListings EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// Adds a new object to the JobListings EntitySet.
         /// </summary>
         public void AddToJobListings(JobListings jobListings) {
             base.AddObject("JobListings", jobListings);
         }
         /// <summary>
-        /// Deprecated Method for adding a new object to the Presentations EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// Adds a new object to the Presentations EntitySet.
         /// </summary>
         public void AddToPresentations(Presentations presentations) {
             base.AddObject("Presentations", presentations);
         }
         /// <summary>
-        /// Deprecated Method for adding a new object to the RegistrationTable EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// Adds a new object to the RegistrationTable EntitySet.
         /// </summary>
         public void AddToRegistrationTable(RegistrationTable registrationTable) {
             base.AddObject("RegistrationTable", registrationTable);
         }
         /// <summary>
-        /// Deprecated Method for adding a new object to the Replies EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// Adds a new object to the Replies EntitySet.
         /// </summary>
         public void AddToReplies(Replies replies) {
             base.AddObject("Replies", replies);
         }
         /// <summary>
-        /// Deprecated Method for adding a new object to the SigContent EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// Adds a new object to the SigContent EntitySet.
         /// </summary>
         public void AddToSigContent(SigContent sigContent) {
             base.AddObject("SigContent", sigContent);
         }
         /// <summary>
-        /// Deprecated Method for adding a new object to the SIGMeetings EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// Adds a new object to the SIGMeetings EntitySet.
         /// </summary>
         public void AddToSIGMeetings(SIGMeetings sIGMeetings) {
             base.AddObject("SIGMeetings", sIGMeetings);
         }
         /// <summary>
-        /// Deprecated Method for adding a new object to the SIGOwnerXRef EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// Adds a new object to the SIGOwnerXRef EntitySet.
         /// </summary>
         public void AddToSIGOwnerXRef(SIGOwnerXRef sIGOwnerXRef) {
             base.AddObject("SIGOwnerXRef", sIGOwnerXRef);
         }
         /// <summary>
-        /// Deprecated Method for adding a new object to the Candidates EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// Adds a new object to the Candidates EntitySet.
         /// </summary>
         public void AddToCandidates(Candidates candidates) {
             base.AddObject("Candidates", candidates);
         }
         /// <summary>
-        /// Deprecated Method for adding a new object to the Meetings EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// Adds a new object to the Meetings EntitySet.
         /// </summary>
         public void AddToMeetings(Meetings meetings) {
             base.AddObject("Meetings", meetings);
         }
         /// <summary>
-        /// Deprecated Method for adding a new object to the messages EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// Adds a new object to the messages EntitySet.
         /// </summary>
         public void AddTomessages(messages messages) {
             base.AddObject("messages", messages);
         }
         /// <summary>
-        /// Deprecated Method for adding a new object to the smileys EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// Adds a new object to the smileys EntitySet.
         /// </summary>
         public void AddTosmileys(smileys smileys) {
             base.AddObject("smileys", smileys);
         }
         /// <summary>
-        /// Deprecated Method for adding a new object to the TreeList_Tmp EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// Adds a new object to the TreeList_Tmp EntitySet.
         /// </summary>
         public void AddToTreeList_Tmp(TreeList_Tmp treeList_Tmp) {
             base.AddObject("TreeList_Tmp", treeList_Tmp);
         }
         /// <summary>
-        /// Deprecated Method for adding a new object to the Users EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// Adds a new object to the Users EntitySet.
         /// </summary>
         public void AddToUsers(Users users) {
             base.AddObject("Users", users);
         }
         /// <summary>
-        /// Deprecated Method for adding a new object to the VoteTopic EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// Adds a new object to the VoteTopic EntitySet.
         /// </summary>
         public void AddToVoteTopic(VoteTopic voteTopic) {
             base.AddObject("VoteTopic", voteTopic);
         }
         /// <summary>
-        /// Deprecated Method for adding a new object to the Voting EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// Adds a new object to the Voting EntitySet.
         /// </summary>
         public void AddToVoting(Voting voting) {
             base.AddObject("Voting", voting);
